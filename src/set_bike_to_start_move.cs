@@ -1,0 +1,37 @@
+using UnityEngine;
+
+public class set_bike_to_start_move : MonoBehaviour {
+
+    public float greater_this_this;
+    private bool update_needed ;
+    public bool in_negative_values;
+	// Use this for initialization
+	void Start () {
+        update_needed = true;
+	}
+	
+	// Update is called once per frame
+	void Update () {
+
+        if (update_needed)
+        {
+            if (in_negative_values)
+            {
+                if (transform.localPosition.z > greater_this_this)
+                {
+                    update_needed = false;
+                    GetComponent<hoMove>().ChangeSpeed(0.0f);
+                }
+            }
+            else
+            {
+                if (transform.localPosition.z < greater_this_this)
+                {
+                    update_needed = false;
+                    GetComponent<hoMove>().ChangeSpeed(0.0f);
+                }
+            }
+        }
+		
+	}
+}
