@@ -104,7 +104,7 @@ public static class Commands
 			Image image = go.GetComponent<Image>();
 			if (text != null)
 				Console.WriteLine("  " + go.name + ": " + text.text);
-			if (image != null)
+			if (image != null && image.enabled)
 				Console.WriteLine("  " + go.name + ": fill " + image.fillAmount.ToString("0.##", CultureInfo.InvariantCulture) + " alpha " + image.color.a.ToString("0.##", CultureInfo.InvariantCulture));
 		}
 	}
