@@ -573,9 +573,6 @@ public class garaje : MonoBehaviour
 		if (Speed.fillAmount < maxspeed / 100f) {
 			Speed.fillAmount += 0.1f;
 		}
-		if (handling.fillAmount < maxengine / 100f) {
-			handling.fillAmount += 0.1f;
-		}
 		if (Braking.fillAmount < maxbrake / 100f) {
 			Braking.fillAmount += 0.1f;
 		}
