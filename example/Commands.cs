@@ -32,7 +32,7 @@ public static class Commands
 				Wait(float.Parse(words[1], CultureInfo.InvariantCulture));
 				break;
 			case "call":
-				Call(words[1], words[2], words.Length > 3 ? string.Join(" ", words.Skip(3)) : null);
+				Call(words[1], words[2], words.Skip(3).ToArray());
 				break;
 			case "key":
 				Input.Press((KeyCode)Enum.Parse(typeof(KeyCode), words[1]));
@@ -58,7 +58,7 @@ public static class Commands
 	}
 
 	/// <summary>What a button does: calls a public method of a component on an active object.</summary>
-	public static void Call(string objectName, string componentMethod, string arg)
+	public static void Call(string objectName, string componentMethod, string[] args)
 	{
 		GameObject go = Need(objectName);
 		string[] parts = componentMethod.Split('.');
@@ -69,8 +69,10 @@ public static class Commands
 		if (method == null)
 			throw new ArgumentException(parts[0] + " has no public " + parts[1]);
 		ParameterInfo[] parameters = method.GetParameters();
-		object[] args = parameters.Length == 0 ? null : new[] { Convert.ChangeType(arg, parameters[0].ParameterType, CultureInfo.InvariantCulture) };
-		method.Invoke(component, args);
+		if (parameters.Length == 1)
+			args = new[] { string.Join(" ", args) };
+		object[] values = parameters.Select((p, i) => Convert.ChangeType(args[i], p.ParameterType, CultureInfo.InvariantCulture)).ToArray();
+		SceneManager.RunInFrame(() => method.Invoke(component, values));
 	}
 
 	/// <summary>The engine's trigger or collision report to OBJECT about OTHER.</summary>
@@ -78,7 +80,8 @@ public static class Commands
 	{
 		GameObject other = Need(otherName);
 		object report = message == "OnCollisionEnter" ? (object)new Collision(other) : other.GetComponent<Collider>();
-		Need(objectName).SendMessage(message, report);
+		GameObject target = Need(objectName);
+		SceneManager.RunInFrame(() => target.SendMessage(message, report));
 	}
 
 	public static void Show(string objectName)

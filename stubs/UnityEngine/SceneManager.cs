@@ -44,6 +44,24 @@ namespace UnityEngine.SceneManagement
 			return new Scene { buildIndex = loadedIndex, name = loadedName };
 		}
 
+		/// <summary>
+		/// Runs what an input event (a tap on a button) does inside the current frame: a load it
+		/// asks for takes effect when it returns, as at the end of that frame.
+		/// </summary>
+		public static void RunInFrame(Action inputEvent)
+		{
+			Engine.inFrame = true;
+			try
+			{
+				inputEvent();
+			}
+			finally
+			{
+				Engine.inFrame = false;
+				LoadPending();
+			}
+		}
+
 		/// <summary>Runs one frame of 1/60 s, scaled by Time.timeScale.</summary>
 		public static void Step()
 		{
