@@ -31,6 +31,25 @@ public class distance_between_player_position_and_waypoints : MonoBehaviour
         points_covered = 0;
         total_waypoints = waypoint_parent.transform.childCount;
         invoked_one_time = false;
+        PlayerPrefs.SetInt("currentlap", 0);
+    }
+
+    /// <summary>
+    /// The player's finish-line trigger: counts the lap, and once the laps reach the "lap" pref
+    /// ends the race with the player's place, except in time trial (mode 2), which Timer ends.
+    /// </summary>
+    private void OnTriggerEnter(Collider obj)
+    {
+        if (obj.gameObject == race_over_obj)
+        {
+            laps_completed++;
+            PlayerPrefs.SetInt("currentlap", laps_completed);
+            current_lap_text.text = string.Empty + laps_completed;
+            if (laps_completed >= PlayerPrefs.GetInt("lap") && PlayerPrefs.GetInt("mode") != 2)
+            {
+                cam_handler.SendMessage("RaceFinished", set_positions.instance.get_player_position());
+            }
+        }
     }
 
     /// <summary>

@@ -19,8 +19,8 @@ public class how_many_enemies : MonoBehaviour {
         }
         else if(PlayerPrefs.GetInt("Race", 0) != 1)
         {
-            // Neither knockout nor race gives two opponents.
-            enemy_count = 2;
+            // Neither knockout nor race takes the count the menu stored.
+            enemy_count = PlayerPrefs.GetInt("opponent");
         }
         // Plus one counts the player.
         total_oppoenets_in_ui.text = " / " + (enemy_count + 1);

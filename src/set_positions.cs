@@ -77,6 +77,7 @@ public class set_positions : MonoBehaviour {
             {
                 player_pos.text = string.Empty + (index + 1);
                 Curr_pos = index + 1;
+                PlayerPrefs.SetInt("position", Curr_pos);
                 // The text is updated on every pass, but the popup is shown only when the place
                 // changes.
                 pos_popup.GetComponent<Text>().text = string.Empty + Curr_pos;
