@@ -86,6 +86,7 @@ public static class Commands
 
 	public static void Show(string objectName)
 	{
+		System.Collections.Generic.IEnumerable<GameObject> shown = All();
 		if (objectName != null)
 		{
 			GameObject go = FindAny(objectName);
@@ -95,13 +96,14 @@ public static class Commands
 				return;
 			}
 			Console.WriteLine(objectName + ": " + (go.activeInHierarchy ? "active" : "inactive") + " at " + go.transform.position);
-			foreach (GameObject child in Tree(go).Where(o => o.GetComponent<Text>() != null))
-				Console.WriteLine("  " + child.name + ": " + child.GetComponent<Text>().text);
-			return;
+			shown = Tree(go);
 		}
-		Scene scene = SceneManager.GetActiveScene();
-		Console.WriteLine("scene " + scene.buildIndex + " " + scene.name);
-		foreach (GameObject go in All().Where(o => o.activeInHierarchy))
+		else
+		{
+			Scene scene = SceneManager.GetActiveScene();
+			Console.WriteLine("scene " + scene.buildIndex + " " + scene.name);
+		}
+		foreach (GameObject go in shown.Where(o => o.activeInHierarchy))
 		{
 			Text text = go.GetComponent<Text>();
 			Image image = go.GetComponent<Image>();
