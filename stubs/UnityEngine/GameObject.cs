@@ -1,5 +1,4 @@
 // Stand-in for the Unity engine: a scene object with its components, tag and active state.
-using System;
 using System.Collections.Generic;
 using System.Linq;
 

@@ -1,8 +1,6 @@
 // Stand-in for the Unity engine: the base object, components, behaviours and scripts, with the
 // message calls (Awake, OnEnable, Start, Update ...) that the engine makes on them by name.
 using System;
-using System.Collections.Generic;
-using System.Reflection;
 
 namespace UnityEngine
 {
