@@ -1,4 +1,4 @@
-// Stand-in for the OpenIAB billing plug-in (OnePF): answers unpaid; no store, no network; init, mapSku and consumeProduct only log.
+// Stand-in for the OpenIAB billing plug-in (OnePF): answers unpaid, on the next frame; no store, no network. Paid purchases stay in the inventory until consumed.
 namespace OnePF
 {
 	public static class OpenIAB
@@ -10,6 +10,8 @@ namespace OnePF
 		public static bool answerPaid;
 
 		private const int UnpaidErrorCode = -1;
+
+		static readonly Inventory inventory = new Inventory();
 
 		public static void mapSku(string sku, string storeName, string storeSku)
 		{
@@ -26,7 +28,9 @@ namespace OnePF
 			if (answerPaid)
 			{
 				UnityEngine.Debug.Log("billing: purchase " + sku + " paid");
-				OpenIABEventManager.RaisePurchaseSucceeded(new Purchase(sku));
+				Purchase purchase = new Purchase(sku);
+				inventory.purchases[sku] = purchase;
+				OpenIABEventManager.RaisePurchaseSucceeded(purchase);
 			}
 			else
 			{
@@ -36,9 +40,15 @@ namespace OnePF
 			}
 		}
 
+		public static void queryInventory()
+		{
+			OpenIABEventManager.RaiseQueryInventorySucceeded(inventory);
+		}
+
 		public static void consumeProduct(Purchase purchase)
 		{
 			UnityEngine.Debug.Log("billing: consume " + purchase);
+			inventory.purchases.Remove(purchase.Sku);
 		}
 	}
 }
