@@ -18,20 +18,16 @@ public class InappPurchases : MonoBehaviour
 
 	void OnEnable ()
 	{
-		if (initializeOnce)
-		{
-			OpenIABEventManager.purchaseSucceededEvent += purchaseSucceededEvent;
-			OpenIABEventManager.purchaseFailedEvent += purchaseFailedEvent;
-		}
+		OpenIABEventManager.purchaseSucceededEvent += purchaseSucceededEvent;
+		OpenIABEventManager.purchaseFailedEvent += purchaseFailedEvent;
+		OpenIABEventManager.queryInventorySucceededEvent += queryInventorySucceededEvent;
 	}
 
 	void OnDisable ()
 	{
-		if (initializeOnce)
-		{
-			OpenIABEventManager.purchaseSucceededEvent -= purchaseSucceededEvent;
-			OpenIABEventManager.purchaseFailedEvent -= purchaseFailedEvent;
-		}
+		OpenIABEventManager.purchaseSucceededEvent -= purchaseSucceededEvent;
+		OpenIABEventManager.purchaseFailedEvent -= purchaseFailedEvent;
+		OpenIABEventManager.queryInventorySucceededEvent -= queryInventorySucceededEvent;
 	}
 
 	void Start ()
@@ -59,6 +55,12 @@ public class InappPurchases : MonoBehaviour
 			// Initialize OpenIAB
 			OpenIAB.init(options);
 		}
+		OpenIAB.queryInventory ();
+	}
+
+	private void queryInventorySucceededEvent (Inventory inventory)
+	{
+		_inventory = inventory;
 	}
    
 	public void Purchase (string sku)
