@@ -212,29 +212,7 @@ public static partial class Scenes
 
 		GameObject bike = Make("Bike", mover);
 		bike.transform.localPosition = new Vector3(0, 0.5f, 0);
-		// The collider is switched on when the ride starts.
-		bike.AddComponent<BoxCollider>().enabled = false;
-		GameObject rider = Make("BikeModel", bike);
-		Animation animation = rider.AddComponent<Animation>();
-		animation["start_run"].length = 1.5f;
-		animation["slow_run"].length = 1;
-		animation["back_to_bike"].length = 2;
-		Light brake = Make("BrakeLight", bike).AddComponent<Light>();
-		brake.intensity = 0;
-
-		Show_turning_heavy show = bike.AddComponent<Show_turning_heavy>();
-		show.anim_obj = rider;
-		show.brakeLight = brake;
-		show.maxSpeed = 30;
-		show.maxAcc = 8;
-		show.sharpSpeed = 16;
-		show.random_speed = new[] { new Vector2(20, 30) };
-		show.random_acc = new[] { new Vector2(5, 8) };
-		show.random_sharp_speed = new[] { new Vector2(12, 16) };
-		show.random_sharp_de_acc = new[] { new Vector2(20, 30) };
-		show.random_light_speed = new[] { new Vector2(16, 22) };
-		show.random_light_acc = new[] { new Vector2(8, 12) };
-		show.random_error = new[] { new Vector2(0, 0.5f) };
+		BuildRaceRider(bike).enabled = true;
 		return bikeShow;
 	}
 
