@@ -35,7 +35,7 @@ public class distance_between_player_position_and_waypoints : MonoBehaviour
     }
 
     /// <summary>
-    /// The player's finish-line trigger: counts the lap, and once the laps reach the "lap" pref
+    /// The player's finish-line trigger: counts the lap, and when the laps reach the "lap" pref
     /// ends the race with the player's place, except in time trial (mode 2), which Timer ends.
     /// </summary>
     private void OnTriggerEnter(Collider obj)
@@ -45,7 +45,7 @@ public class distance_between_player_position_and_waypoints : MonoBehaviour
             laps_completed++;
             PlayerPrefs.SetInt("currentlap", laps_completed);
             current_lap_text.text = string.Empty + laps_completed;
-            if (laps_completed >= PlayerPrefs.GetInt("lap") && PlayerPrefs.GetInt("mode") != 2)
+            if (laps_completed == PlayerPrefs.GetInt("lap") && PlayerPrefs.GetInt("mode") != 2)
             {
                 cam_handler.SendMessage("RaceFinished", set_positions.instance.get_player_position());
             }
@@ -65,11 +65,10 @@ public class distance_between_player_position_and_waypoints : MonoBehaviour
         {
             if (Vector3.Angle(transform.forward, waypoint_parent.transform.GetChild(current).forward) < 89)
             {
-                points_covered = current;
+                points_covered++;
                 print("in condition");
-                // Wraps to 0 after childCount - 2, so the last child is only reached by stepping
-                // backwards.
-                if (current < waypoint_parent.transform.childCount - 2)
+                // Wraps to 0 after the last child.
+                if (current < waypoint_parent.transform.childCount - 1)
                 {
                     current++;
                 }
