@@ -31,7 +31,7 @@ public class TimeCollection : MonoBehaviour {
 			{
 				print("when");
 				// The slot follows the shown position text: "2" writes slot 0, anything else
-				// writes slot 2, so a later crossing overwrites an earlier one.
+				// writes slot 1, so a later crossing overwrites an earlier one.
 				if (manager.currentpos.text == "2")
 				{
 					// Seconds are not zero-padded, so 1 minute 5 seconds reads "1.5".
@@ -39,7 +39,7 @@ public class TimeCollection : MonoBehaviour {
 				}
 				else
 				{
-					timerObjects.Timer[2].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString();
+					timerObjects.Timer[1].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString();
 				}
 			}
 		}else if(PlayerPrefs.GetInt("opponent") ==2)

@@ -454,8 +454,8 @@ public class Timer : MonoBehaviour {
 			else if(PlayerPrefs.GetInt("opponent") == 2)
 			{
 				PlayersName[1].text = "John";
-				PlayersName[0].text = "Guest";
-				PlayersName[2].text = "Martin";
+				PlayersName[2].text = "Guest";
+				PlayersName[0].text = "Martin";
 				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";
 				CountryName[0].text = "China";
@@ -475,7 +475,7 @@ public class Timer : MonoBehaviour {
 			{
 				PlayersName[1].text = "John";
 				PlayersName[2].text = "Guest";
-				PlayersName[5].text = "John";
+				PlayersName[0].text = "John";
 				PlayersName[3].text = "Guest";
 				PlayersName[4].text = "Atom";
 				CountryName[2].text = "America";

@@ -936,9 +936,9 @@ public class gamemanager : MonoBehaviour {
             else if (PlayerPrefs.GetInt("opponent") == 2)
             {
                 PlayersName[1].text = "John";
-                PlayersName[0].text = "Guest";
+                PlayersName[2].text = "Guest";
                 
-                PlayersName[2].text = "Martin";
+                PlayersName[0].text = "Martin";
 
                 CountryName[2].text = "America";
                 CountryName[1].text = "Pakistan";
