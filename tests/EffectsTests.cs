@@ -1,20 +1,11 @@
 using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
 public class EffectsTests
 {
-	static void LoadRace()
-	{
-		Play.Load(0);
-		PlayerPrefs.SetInt("opponent", 2);
-		PlayerPrefs.SetInt("lap", 2);
-		SceneManager.LoadScene(2);
-	}
-
 	// The alpha of an image at each frame of that many seconds.
 	static List<float> Alphas(string image, float seconds)
 	{
@@ -30,7 +21,7 @@ public class EffectsTests
 	[Fact]
 	public void BrakeImageFadesOutThenBlinksWhileBlinkingIsSet()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Play.Wait(8.5f);
 		Image brake = Play.Get<Image>("brake");
 		Assert.True(brake.color.a < 1);
@@ -71,7 +62,7 @@ public class EffectsTests
 	[Fact]
 	public void BlinkingSwingsTheAlphaBetweenZeroAndOneAndHidesWhenOff()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Play.Wait(10.2f);
 		Assert.False(Play.Get<Image>("brake").enabled);
 		Blinking.blinking = true;
@@ -88,7 +79,7 @@ public class EffectsTests
 	[Fact]
 	public void TapToContinueSwingsItsDarkBlueAlphaBetweenZeroAndOne()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Play.Wait(9);
 		List<float> alphas = Alphas("TapToContinue", 2.5f);
 		Assert.InRange(alphas.Min(), -0.05f, 0);
@@ -103,7 +94,7 @@ public class EffectsTests
 	[Fact]
 	public void GlowImageSwingsItsAlphaBetweenZeroAndNinetyFivePercent()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Play.Wait(9.1f);
 		List<float> alphas = Alphas("GlowImage", 2.5f);
 		Assert.InRange(alphas.Min(), -0.05f, 0);
@@ -114,7 +105,7 @@ public class EffectsTests
 	[Fact]
 	public void SpinningSignTurnsThirtyDegreesASecondAboutItsXAxis()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Transform sign = Play.Find("SpinningSign").transform;
 		Play.Wait(1);
 		Assert.InRange(Vector3.Angle(Vector3.forward, sign.forward), 29.5f, 30.5f);
@@ -126,7 +117,7 @@ public class EffectsTests
 	[Fact]
 	public void PlayerModelWearsOneOfTheSkinsAndPicksAgainFiveSecondsAfterAsked()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Play.Wait(0.1f);
 		Select_texture skins = Play.Get<Select_texture>("PlayerModel");
 		Material bike = Play.Get<Renderer>("PlayerModel/bike_crb").material;
@@ -146,7 +137,7 @@ public class EffectsTests
 	[Fact]
 	public void WalkersGoRoundTheWalkPathInOrderAtTheirSpeed()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		PatrolBehavior walker1 = Play.Get<PatrolBehavior>("Walker1"), walker2 = Play.Get<PatrolBehavior>("Walker2");
 		Transform path = Play.Find("WalkPath").transform;
 		float away = Vector3.Distance(walker2.transform.position, path.GetChild(0).position);
@@ -168,7 +159,7 @@ public class EffectsTests
 	[Fact]
 	public void IntroRiderStopsTheGuideAsItPassesAndRidesAfterIt()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Transform guide = Play.Find("IntroGuide").transform, rider = Play.Find("IntroRider").transform;
 		Play.Wait(3.5f);
 		Assert.Equal(15, guide.GetComponent<hoMove>().speed);
@@ -186,7 +177,7 @@ public class EffectsTests
 	[Fact]
 	public void IntroGuideLeftAloneStopsOncePastZMinus80()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Play.Find("IntroRider").transform.position = new Vector3(1000, 0, 0);
 		Transform guide = Play.Find("IntroGuide").transform;
 		Play.Wait(6);
@@ -200,7 +191,7 @@ public class EffectsTests
 	[Fact]
 	public void StartMovementSetsEveryRivalRidingAtOnce()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Play.Wait(0.5f);
 		Play.Run("call StartMoving start_moving.start_movement");
 		Assert.True(Play.Get<Show_turning_heavy>("10/Bike").enabled && Play.Get<Show_turning_heavy>("1/Bike").enabled);
@@ -213,7 +204,7 @@ public class EffectsTests
 	[Fact]
 	public void CrossStatusShowsTheThreeValuesItIsGiven()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Play.Wait(8.5f);
 		Play.Run("call CrossStatus Cross_Status_report.set_param 10 Player 12m");
 		Assert.Equal(new[] { "10", "Player", "12m" }, new[] { Play.Text("crossed_by"), Play.Text("cross_this"), Play.Text("distt") });
@@ -223,7 +214,7 @@ public class EffectsTests
 	[Fact]
 	public void ARivalsLapIsCountedAtTheFinishLineAndItsLeanIsStraightened()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Play.Wait(1);
 		Transform rival = Play.Find("10").transform;
 		rival.localEulerAngles = new Vector3(0, 30, 20);
@@ -238,7 +229,7 @@ public class EffectsTests
 	[Fact]
 	public void ARivalCountsEveryWaypointItReaches()
 	{
-		LoadRace();
+		Play.LoadRace(2, 0, 2);
 		Play.Wait(9);
 		get_covered_waypoints covered = Play.Get<get_covered_waypoints>("10");
 		Assert.Equal(1, covered.get_covered_points());

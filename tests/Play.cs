@@ -37,6 +37,22 @@ public static class Play
 		SceneManager.LoadScene(scene);
 	}
 
+	/// <summary>
+	/// Loads the race as the menu leaves it for that mode, rival count and laps (one minute for
+	/// time trial); setUp stores what else an earlier scene would have stored.
+	/// </summary>
+	public static void LoadRace(int opponents, int mode = 0, int laps = 1, Action setUp = null)
+	{
+		Load(0);
+		PlayerPrefs.SetInt("mode", mode);
+		PlayerPrefs.SetInt("opponent", opponents);
+		PlayerPrefs.SetInt("lap", laps);
+		PlayerPrefs.SetInt("min", 1);
+		if (setUp != null)
+			setUp();
+		SceneManager.LoadScene(2);
+	}
+
 	/// <summary>Runs example commands, one a line.</summary>
 	public static void Run(params string[] commands)
 	{

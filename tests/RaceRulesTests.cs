@@ -6,21 +6,11 @@ using Xunit;
 
 public class RaceRulesTests
 {
-	// The prefs the menu stores before the garage loads the race; knockOut: the opponents this
-	// knockout race has, as the earlier knockout races leave the count.
-	static void StartRace(int opponents, int mode = 0, int knockOut = 0)
+	// Knockout, with knockOut opponents in this race, as the earlier knockout races leave the count.
+	static void KnockOut(int knockOut)
 	{
-		Play.Load(0);
-		if (knockOut > 0)
-		{
-			PlayerPrefs.SetInt("Knock_out", 1);
-			how_many_enemies.knock_out_opponents_now = knockOut + 1;
-		}
-		PlayerPrefs.SetInt("mode", mode);
-		PlayerPrefs.SetInt("opponent", opponents);
-		PlayerPrefs.SetInt("lap", 1);
-		PlayerPrefs.SetInt("min", 1);
-		SceneManager.LoadScene(2);
+		PlayerPrefs.SetInt("Knock_out", 1);
+		how_many_enemies.knock_out_opponents_now = knockOut + 1;
 	}
 
 	// The player rides ahead of the rivals held on the grid and leads the next ranking.
@@ -43,7 +33,7 @@ public class RaceRulesTests
 	[Fact]
 	public void TimeTrialClockCountsUpAndEndsTheRaceTwoSecondsIntoTheChosenMinute()
 	{
-		StartRace(3, 2);
+		Play.LoadRace(3, 2);
 		Play.Wait(9.5f);
 		Assert.Equal("00", Play.Text("TimerPanel/mins"));
 		Assert.Equal("09", Play.Text("TimerPanel/secs"));
@@ -71,7 +61,7 @@ public class RaceRulesTests
 	[InlineData(true, 0)]
 	public void CompleteTourPutsTheGuestAndTheMarkerOnThePlayersPlace(bool ahead, int row)
 	{
-		StartRace(2, 2);
+		Play.LoadRace(2, 2);
 		Play.Wait(9);
 		if (ahead)
 			RideAhead();
@@ -90,7 +80,7 @@ public class RaceRulesTests
 	[Fact]
 	public void PauseFreezesTheRaceWithTheStandingsAndResumeRestoresIt()
 	{
-		StartRace(2);
+		Play.LoadRace(2);
 		Play.Wait(9);
 		Play.Run("call GameManager gamemanager.Pause");
 		Assert.True(Play.Active("PausePanel"));
@@ -115,7 +105,7 @@ public class RaceRulesTests
 	[Fact]
 	public void PauseListsTheLeadingPlayerFirstWithTheFirstMarker()
 	{
-		StartRace(3);
+		Play.LoadRace(3);
 		Play.Wait(9);
 		RideAhead();
 		Play.Run("call GameManager gamemanager.Pause");
@@ -129,7 +119,7 @@ public class RaceRulesTests
 	[Fact]
 	public void RestartAndNextReloadTheRaceRunningAndExitReturnsToTheMenu()
 	{
-		StartRace(3);
+		Play.LoadRace(3);
 		Play.Wait(9);
 		Play.Run("call GameManager gamemanager.Pause", "call GameManager gamemanager.Restart");
 		Play.Wait(0.1f);
@@ -149,7 +139,7 @@ public class RaceRulesTests
 	[Fact]
 	public void QuitPanelNoClosesItAndYesQuits()
 	{
-		StartRace(2);
+		Play.LoadRace(2);
 		Play.Wait(9);
 		// No race script opens it: a scene button would.
 		Play.Find("quitPanel").SetActive(true);
@@ -163,7 +153,7 @@ public class RaceRulesTests
 	[Fact]
 	public void CollidingRivalsTradeSpeedAndStayFrozenUntilYIsFreed()
 	{
-		StartRace(2);
+		Play.LoadRace(2);
 		Play.Wait(6);
 		Move("10").speed = 60;
 		Move("9").speed = 40;
@@ -183,7 +173,7 @@ public class RaceRulesTests
 	[Fact]
 	public void CollisionsCountOnlyAfterFiveSecondsAndATieSlowsTheOtherBike()
 	{
-		StartRace(2);
+		Play.LoadRace(2);
 		Play.Wait(4);
 		Move("10").speed = 50;
 		Move("9").speed = 50;
@@ -208,7 +198,7 @@ public class RaceRulesTests
 	[InlineData(28, 5)]
 	public void PlayerHitSlowsTheRivalBy25ButNotBelow5(float before, float after)
 	{
-		StartRace(2);
+		Play.LoadRace(2);
 		Play.Wait(6);
 		Move("10").speed = before;
 		Play.Wait(1 / 60f);
@@ -224,7 +214,7 @@ public class RaceRulesTests
 	[Fact]
 	public void OnLevel1ABikeAboveHeight02IsPutBackOnTheGround()
 	{
-		StartRace(2);
+		Play.LoadRace(2);
 		Play.Wait(1);
 		Transform high = Play.Find("10/Bike").transform, low = Play.Find("9/Bike").transform;
 		high.localPosition = new Vector3(0.5f, 0.5f, 0);
@@ -238,7 +228,7 @@ public class RaceRulesTests
 	[Fact]
 	public void ResultsRowsRankTheRidersMarkThePlayerAndListTheRest()
 	{
-		StartRace(3, 2);
+		Play.LoadRace(3, 2);
 		Play.Wait(9);
 		Play.Run("call GameManager Timer.CompleteTour");
 		string[] names = { "10", "9", "8", null, "7", "6", "5", "4", "3", "2", "1" };
@@ -256,7 +246,7 @@ public class RaceRulesTests
 	[Fact]
 	public void ResultsRowsPutTheLeaderFirstAndTheKnockedOutLast()
 	{
-		StartRace(9, 2, 9);
+		Play.LoadRace(9, 2, 1, () => KnockOut(9));
 		Play.Wait(9);
 		RideAhead();
 		Play.Run("call GameManager Timer.CompleteTour");
@@ -273,7 +263,7 @@ public class RaceRulesTests
 	[InlineData(true, "8", 8)]
 	public void TheLastPlacedRiderIsTheOneKnockedOut(bool ahead, string last, int bike)
 	{
-		StartRace(3);
+		Play.LoadRace(3);
 		Play.Wait(9);
 		if (ahead)
 			RideAhead();
@@ -308,7 +298,7 @@ public class RaceRulesTests
 	[Fact]
 	public void EachKnockoutRaceCountsOneOpponentFewer()
 	{
-		StartRace(10, 0, 11);
+		Play.LoadRace(10, 0, 1, () => KnockOut(11));
 		Play.Wait(0.5f);
 		Assert.Equal(11, how_many_enemies.knock_out_opponents_now);
 		Assert.Equal(" / 12", Play.Text("totalopponents"));
@@ -322,7 +312,7 @@ public class RaceRulesTests
 	[Fact]
 	public void PositionDeterminerRanksThePlayerAheadOfTheIdleRivals()
 	{
-		StartRace(10);
+		Play.LoadRace(10);
 		Play.Wait(9);
 		RideAhead();
 		Play.Get<position_determiner>("GameManager").enabled = true;

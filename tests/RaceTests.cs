@@ -1,24 +1,11 @@
 using System.Linq;
 using UnityEngine;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Xunit;
 
 public class RaceTests
 {
 	// The race as the menu and garage leave it: mode, rivals, laps, minutes and a bought boost.
-	static void LoadRace(int mode, int opponents, int laps, int boost = 0)
-	{
-		Play.Load(0);
-		if (boost == 1)
-			PlayerPrefs.SetInt("boost", 1);
-		PlayerPrefs.SetInt("mode", mode);
-		PlayerPrefs.SetInt("opponent", opponents);
-		PlayerPrefs.SetInt("lap", laps);
-		PlayerPrefs.SetInt("min", 1);
-		SceneManager.LoadScene(2);
-	}
-
 	static Transform Waypoint(int index)
 	{
 		return Play.Find("Track").transform.GetChild(index);
@@ -34,7 +21,7 @@ public class RaceTests
 	[InlineData(10, "John", "China")]
 	public void IntroThenHudWithTheChosenRivalsNamedAndHeldOnTheGrid(int opponents, string first, string country)
 	{
-		LoadRace(0, opponents, 1);
+		Play.LoadRace(opponents, 0, 1);
 		Play.Wait(6.9f);
 		Assert.True(Play.Active("IntroCamera"));
 		Assert.False(Play.Active("Main Camera"));
@@ -64,7 +51,7 @@ public class RaceTests
 	[Fact]
 	public void BoughtBoostIsShownAndOnlySevenRivalsGetTheSpeedBoost()
 	{
-		LoadRace(0, 9, 1, 1);
+		Play.LoadRace(9, 0, 1, () => PlayerPrefs.SetInt("boost", 1));
 		Play.Wait(8.1f);
 		Assert.True(Play.Active("Boost"));
 		Assert.False(Play.Active("ObjBoost"));
@@ -77,7 +64,7 @@ public class RaceTests
 	[Fact]
 	public void KnockoutNextDropsOneRivalFromTheNextRace()
 	{
-		LoadRace(1, 9, 1);
+		Play.LoadRace(9, 1, 1);
 		Play.Wait(1.1f);
 		Play.Run("call GameManager gamemanager.Next");
 		Play.Wait(1.1f);
@@ -92,7 +79,7 @@ public class RaceTests
 	[Fact]
 	public void CountdownFillsTheSignalThenReleasesTheRivals()
 	{
-		LoadRace(0, 2, 1);
+		Play.LoadRace(2, 0, 1);
 		Play.Wait(9);
 		Play.Run("call GameManager gamemanager.Race");
 		Assert.True(Play.Active("Signal"));
@@ -122,7 +109,7 @@ public class RaceTests
 	[InlineData("s_r", 330)]
 	public void RivalBrakesAndLeansIntoEachTurnKind(string turn, float lean)
 	{
-		LoadRace(0, 1, 1);
+		Play.LoadRace(1, 0, 1);
 		Play.Wait(9);
 		Play.Run("call GameManager gamemanager.Race");
 		Play.Wait(5);
@@ -144,7 +131,7 @@ public class RaceTests
 	[Fact]
 	public void CrashedRivalStopsWithoutColliderThenRemounts()
 	{
-		LoadRace(0, 1, 1);
+		Play.LoadRace(1, 0, 1);
 		Play.Wait(9);
 		Play.Run("call GameManager gamemanager.Race");
 		Play.Wait(5);
@@ -176,7 +163,7 @@ public class RaceTests
 	[Fact]
 	public void FiveRivalsAreAllRankedAndTheHudShowsThePlayersPlaceWithItsSuffix()
 	{
-		LoadRace(0, 5, 3);
+		Play.LoadRace(5, 0, 3);
 		Play.Wait(9);
 		GameObject[] ranked = Play.Get<set_positions>("PositionHandler").pos;
 		Assert.Equal(6, ranked.Where(b => b != null).Distinct().Count());
@@ -201,7 +188,7 @@ public class RaceTests
 	[Fact]
 	public void FacingBackwardsNearTheNextWaypointShowsWrongWayAndStepsBack()
 	{
-		LoadRace(0, 1, 1);
+		Play.LoadRace(1, 0, 1);
 		Play.Wait(9);
 		Play.Run("call Player hoMove.ChangeSpeed 40");
 		Play.Wait(3);
@@ -227,7 +214,7 @@ public class RaceTests
 	[Fact]
 	public void PlayersCoveredWaypointsKeepCountingThroughEveryWaypointIntoTheNextLap()
 	{
-		LoadRace(0, 1, 2);
+		Play.LoadRace(1, 0, 2);
 		Play.Wait(9);
 		distance_between_player_position_and_waypoints progress = Play.Get<distance_between_player_position_and_waypoints>("Player");
 		int waypoints = Play.Find("Track").transform.childCount;
@@ -246,7 +233,7 @@ public class RaceTests
 	[Fact]
 	public void RivalCountsOneLapPerPassOverTheLine()
 	{
-		LoadRace(0, 1, 1);
+		Play.LoadRace(1, 0, 1);
 		Play.Wait(0.1f);
 		Play.Run("send 10/Bike OnTriggerEnter FinishLine", "send 10/Bike OnTriggerEnter FinishLine");
 		get_covered_laps laps = Play.Get<get_covered_laps>("10");
@@ -260,7 +247,7 @@ public class RaceTests
 	[Fact]
 	public void TwoLapRaceEndsAtThePlayersSecondCrossingAndPaysTheWinner()
 	{
-		LoadRace(0, 2, 2);
+		Play.LoadRace(2, 0, 2);
 		Play.Wait(9);
 		Play.Run("call GameManager gamemanager.Race", "call Player hoMove.ChangeSpeed 40");
 		Play.Wait(3);
@@ -305,7 +292,7 @@ public class RaceTests
 	[Fact]
 	public void TimeTrialHidesTheLapUiAndACrossingDoesNotEndIt()
 	{
-		LoadRace(2, 1, 1);
+		Play.LoadRace(1, 2, 1);
 		Play.Wait(9);
 		foreach (string lapUi in new[] { "lapgameobject", "lspps", "currentlap", "totallaps" })
 			Assert.False(Play.Active(lapUi));
@@ -322,7 +309,7 @@ public class RaceTests
 	[Fact]
 	public void RivalFinishTimeFillsTheWinnersRowWhenThePlayerIsSecond()
 	{
-		LoadRace(0, 1, 1);
+		Play.LoadRace(1, 0, 1);
 		Play.Wait(9);
 		Play.Run("call GameManager gamemanager.Race");
 		Play.Wait(5);
