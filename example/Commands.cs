@@ -42,7 +42,7 @@ public static class Commands
 				Send(words[1], words[2], words[3]);
 				break;
 			case "show":
-				Show(words.Length > 1 ? words[1] : null);
+				Show(words.Length > 1 ? string.Join(" ", words.Skip(1)) : null);
 				break;
 			default:
 				Console.WriteLine("unknown command: " + words[0]);
