@@ -297,7 +297,10 @@ public class MenuTests
 		Assert.False(Play.Active("MenuObjs"));
 		Assert.False(Play.Active("BikeShow"));
 		Assert.Equal(0.3f, Play.Get<AudioSource>("MenuHolder").volume, 4);
-		Play.Run("call MenuHolder ToGameMode.clickFtn", "call MenuHolder ToGameMode.purchSoundFtn", "call MenuHolder ToGameMode.wooshSoundFtn");
+		Play.Run("call MenuHolder mainmenuholder.sound_inc_Ftn_new", "call MenuHolder ToGameMode.clickFtn", "call MenuHolder ToGameMode.purchSoundFtn", "call MenuHolder ToGameMode.wooshSoundFtn");
+		float sound = PlayerPrefs.GetFloat("Sound");
+		Assert.Equal(4f / 30, sound, 4);
+		Assert.Contains("audio: play click at " + sound + "\n" + "audio: play purchase at " + sound + "\n" + "audio: play woosh at " + sound * 3, Play.Log.ToString().Replace("\r", ""));
 		Reload();
 		Assert.True(Play.Active("MenuUI"));
 		Assert.True(Play.Active("BikeShow"));

@@ -1,5 +1,6 @@
 // Stand-in for the Unity engine: the built-in components the scripts use. Sound, light and
-// rendering only keep their values; physics reports come from the starting program.
+// rendering only keep their values, a one-shot sound logs its clip and volume; physics
+// reports come from the starting program.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -21,6 +22,7 @@ namespace UnityEngine
 
 		public void PlayOneShot(AudioClip clip, float volumeScale)
 		{
+			Debug.Log("audio: play " + clip.name + " at " + volumeScale);
 		}
 	}
 
