@@ -365,14 +365,14 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 				PlayersName[3].text = "John";
 				PlayersName[4].text = "Martin";
 				PlayersName[5].text = "Beli";
-				PlayersName[6].text = "Bomb";
+				PlayersName[2].text = "Bomb";
 				
 				CountryName[0].text = "Germany";
 				CountryName[1].text = "America";		
 				CountryName[2].text = "China";		
 				CountryName[3].text = "India";		
 				CountryName[4].text = "Italy";		
-				CountryName[4].text = "Spain";		
+				CountryName[5].text = "Spain";		
 			}
 			else if(PlayerPrefs.GetInt("opponent") == 6)
 			{
@@ -510,8 +510,8 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 			else if(PlayerPrefs.GetInt("opponent") == 2)
 			{
 				PlayersName[1].text = "John";
-				PlayersName[0].text = "Guest";
-				PlayersName[2].text = "Martin";
+				PlayersName[2].text = "Guest";
+				PlayersName[0].text = "Martin";
 				
 				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";		
@@ -965,7 +965,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 				CountryName[5].text = "Korea";		
 				CountryName[6].text = "Italy";		
 				CountryName[7].text = "England";		
-				CountryName[8].text = "Greece";		
+				CountryName[1].text = "Greece";		
 			}
 			else if(PlayerPrefs.GetInt("opponent") == 8)
 			{
@@ -1321,8 +1321,8 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 				PlayersName[2].text = "Arth";
 				PlayersName[3].text = "Martin";
 				PlayersName[4].text = "Johny";
-				PlayersName[5].text = "Guest";
-				PlayersName[6].text = "Nelson";
+				PlayersName[6].text = "Guest";
+				PlayersName[5].text = "Nelson";
 				PlayersName[7].text = "Guptil";
 				
 				CountryName[0].text = "England";

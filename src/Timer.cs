@@ -318,13 +318,13 @@ public class Timer : MonoBehaviour {
 				PlayersName[3].text = "John";
 				PlayersName[4].text = "Martin";
 				PlayersName[5].text = "Beli";
-				PlayersName[6].text = "Bomb";
+				PlayersName[2].text = "Bomb";
 				CountryName[0].text = "Germany";
 				CountryName[1].text = "America";
 				CountryName[2].text = "China";
 				CountryName[3].text = "India";
 				CountryName[4].text = "Italy";
-				CountryName[4].text = "Spain";
+				CountryName[5].text = "Spain";
 			}
 			else if(PlayerPrefs.GetInt("opponent") == 6)
 			{
@@ -334,14 +334,14 @@ public class Timer : MonoBehaviour {
 				PlayersName[4].text = "Guptil";
 				PlayersName[5].text = "Jack";
 				PlayersName[6].text = "Ali";
-				PlayersName[7].text = "Imran";
+				PlayersName[2].text = "Imran";
 				CountryName[0].text = "Indoneshia";
 				CountryName[1].text = "America";
 				CountryName[2].text = "China";
 				CountryName[3].text = "Pakistan";
 				CountryName[4].text = "Spain";
 				CountryName[6].text = "France";
-				CountryName[7].text = "Belgaria";
+				CountryName[5].text = "Belgaria";
 			}
 			else if(PlayerPrefs.GetInt("opponent") == 7)
 			{
@@ -360,7 +360,7 @@ public class Timer : MonoBehaviour {
 				CountryName[4].text = "Spain";
 				CountryName[5].text = "France";
 				CountryName[6].text = "Dubai";
-				CountryName[8].text = "Iran";
+				CountryName[7].text = "Iran";
 			}
 			else if(PlayerPrefs.GetInt("opponent") == 8)
 			{
@@ -482,7 +482,7 @@ public class Timer : MonoBehaviour {
 				CountryName[1].text = "Pakistan";
 				CountryName[0].text = "China";
 				CountryName[4].text = "India";
-				CountryName[5].text = "Rusia";
+				CountryName[3].text = "Rusia";
 			}
 			else if(PlayerPrefs.GetInt("opponent") == 5)
 			{
@@ -491,7 +491,7 @@ public class Timer : MonoBehaviour {
 				PlayersName[3].text = "James";
 				PlayersName[4].text = "Nena";
 				PlayersName[5].text = "Metal";
-				PlayersName[6].text = "Bomb";
+				PlayersName[0].text = "Bomb";
 				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";
 				CountryName[0].text = "China";
@@ -507,7 +507,7 @@ public class Timer : MonoBehaviour {
 				PlayersName[4].text = "Nani";
 				PlayersName[5].text = "John";
 				PlayersName[6].text = "Queen";
-				PlayersName[7].text = "Imran";
+				PlayersName[0].text = "Imran";
 				CountryName[3].text = "India";
 				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";
@@ -674,11 +674,10 @@ public class Timer : MonoBehaviour {
 			{
 				PlayersName[1].text = "Martin";
 				PlayersName[3].text = "Guest";
-				PlayersName[0].text = "John";
+				PlayersName[2].text = "John";
 				PlayersName[4].text = "Meera";
 				PlayersName[5].text = "Johny";
 				PlayersName[6].text = "Aqib";
-				// Index 0 is assigned twice in this block, and the later value is the one shown.
 				PlayersName[0].text = "Imran";
 				CountryName[0].text = "Italy";
 				CountryName[1].text = "China";
@@ -878,7 +877,7 @@ public class Timer : MonoBehaviour {
 				CountryName[5].text = "Korea";
 				CountryName[6].text = "Italy";
 				CountryName[7].text = "England";
-				CountryName[8].text = "Greece";
+				CountryName[1].text = "Greece";
 			}
 			else if(PlayerPrefs.GetInt("opponent") == 8)
 			{
@@ -1153,8 +1152,8 @@ public class Timer : MonoBehaviour {
 				PlayersName[2].text = "Arth";
 				PlayersName[3].text = "Martin";
 				PlayersName[4].text = "Johny";
-				PlayersName[5].text = "Guest";
-				PlayersName[6].text = "Nelson";
+				PlayersName[6].text = "Guest";
+				PlayersName[5].text = "Nelson";
 				PlayersName[7].text = "Guptil";
 				CountryName[0].text = "England";
 				CountryName[1].text = "Korea";

@@ -1411,7 +1411,7 @@ public class gamemanager : MonoBehaviour {
                 CountryName[5].text = "Korea";
                 CountryName[6].text = "Italy";
                 CountryName[7].text = "England";
-                CountryName[8].text = "Greece";
+                CountryName[1].text = "Greece";
             }
             else if (PlayerPrefs.GetInt("opponent") == 8)
             {
@@ -1711,8 +1711,8 @@ public class gamemanager : MonoBehaviour {
             PlayersName[2].text = "Arth";
             PlayersName[3].text = "Martin";
             PlayersName[4].text = "Johny";
-            PlayersName[5].text = "Guest";
-            PlayersName[6].text = "Nelson";
+            PlayersName[6].text = "Guest";
+            PlayersName[5].text = "Nelson";
             PlayersName[7].text = "Guptil";
 
                 CountryName[0].text = "England";

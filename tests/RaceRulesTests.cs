@@ -77,6 +77,34 @@ public class RaceRulesTests
 		Assert.True(Play.NoException());
 	}
 
+	// Each pair is a place and a rival count; the screen fills that place's table for that count.
+	[Theory]
+	[InlineData("RaceFinished", 3, 2, 7, 7, 2, 5, 5, 7)]
+	[InlineData("Pause", 7, 7, 5, 7)]
+	[InlineData("CompleteTour", 7, 7, 2, 5, 2, 6, 2, 7, 3, 4, 3, 5, 3, 6, 4, 6, 5, 7)]
+	public void StandingsPutTheGuestOnThePlayersRowAndLeaveNoRiderBlank(string screen, params int[] placesAndRivals)
+	{
+		for (int i = 0; i < placesAndRivals.Length; i += 2)
+		{
+			int place = placesAndRivals[i], rivals = placesAndRivals[i + 1];
+			Play.LoadRace(rivals);
+			Play.Wait(1f / 60);
+			Play.Get<UnityEngine.UI.Text>("currentpos").text = place.ToString();
+			if (screen == "RaceFinished")
+				Play.Find("GameManager").SendMessage("RaceFinished", place);
+			else
+				Play.Run("call GameManager " + (screen == "Pause" ? "gamemanager" : "Timer") + "." + screen);
+			string prefix = screen == "Pause" ? "Pause" : "Result";
+			Assert.Equal("Guest", Play.Text(prefix + "Name" + (place - 1)));
+			for (int row = 0; row <= rivals; row++)
+			{
+				Assert.NotEqual("", Play.Text(prefix + "Name" + row));
+				Assert.NotEqual("", Play.Text(prefix + "Country" + row));
+			}
+			Assert.True(Play.NoException());
+		}
+	}
+
 	[Fact]
 	public void PauseFreezesTheRaceWithTheStandingsAndResumeRestoresIt()
 	{
