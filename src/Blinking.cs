@@ -39,7 +39,7 @@ public class Blinking : MonoBehaviour {
 				}
 			}
 			
-			if(a < 1 && !reqq_update)
+			if(a <= 1 && !reqq_update)
 			{
 				a += change * Time.deltaTime;
 

@@ -34,12 +34,12 @@ public class TimeCollection : MonoBehaviour {
 				// writes slot 1, so a later crossing overwrites an earlier one.
 				if (manager.currentpos.text == "2")
 				{
-					// Seconds are not zero-padded, so 1 minute 5 seconds reads "1.5".
-					timerObjects.Timer[0].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString();
+					// Seconds are zero-padded, so 1 minute 5 seconds reads "1.05".
+					timerObjects.Timer[0].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString("00");
 				}
 				else
 				{
-					timerObjects.Timer[1].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString();
+					timerObjects.Timer[1].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString("00");
 				}
 			}
 		}else if(PlayerPrefs.GetInt("opponent") ==2)
@@ -49,11 +49,11 @@ public class TimeCollection : MonoBehaviour {
 				print("when");
 				if (manager.currentpos.text == "2")
 				{
-					timerObjects.Timer[0].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString();
+					timerObjects.Timer[0].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString("00");
 				}
 				else
 				{
-					timerObjects.Timer[2].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString();
+					timerObjects.Timer[1].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString("00");
 				}
 			}
 
@@ -61,11 +61,11 @@ public class TimeCollection : MonoBehaviour {
 			{
 				if (manager.currentpos.text == "2")
 				{
-					timerObjects.Timer[0].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString();
+					timerObjects.Timer[0].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString("00");
 				}
 				else
 				{
-					timerObjects.Timer[2].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString();
+					timerObjects.Timer[2].text = myTime.minutes.ToString() + "." + myTime.seconds.ToString("00");
 				}
 			}
 

@@ -103,9 +103,9 @@ public class enemy_colission_detection : MonoBehaviour {
 				Invoke ("unfreezeY", 0.25f);
 			}
 
-			// Tags compare exactly, including the trailing space in "stones ". The other object
-			// must have a parent.
-			if (obj.transform.tag != "Player" && obj.transform.tag != "road" && obj.transform.tag != "stones " && obj.transform.tag != "grass" && obj.transform.parent.tag == "Opponents") {
+			// Tags compare exactly, including the trailing space in "stones ". An object with no
+			// parent is not a rival.
+			if (obj.transform.tag != "Player" && obj.transform.tag != "road" && obj.transform.tag != "stones " && obj.transform.tag != "grass" && obj.transform.parent != null && obj.transform.parent.tag == "Opponents") {
 
 				gameObject.GetComponent<Rigidbody> ().constraints = RigidbodyConstraints.FreezeAll;
 				gameObject.GetComponent<Rigidbody> ().velocity = new Vector3 (0, 0, 0);

@@ -65,6 +65,8 @@ public class EffectsTests
 		Play.LoadRace(2, 0, 2);
 		Play.Wait(10.2f);
 		Assert.False(Play.Get<Image>("brake").enabled);
+		// From full alpha, an image's default, it fades down first.
+		Play.Get<Image>("brake").color = new Color(1, 1, 1, 1);
 		Blinking.blinking = true;
 		List<float> alphas = Alphas("brake", 2);
 		Assert.InRange(alphas.Min(), -0.05f, 0.05f);

@@ -221,6 +221,20 @@ public class RaceRulesTests
 		Assert.True(Play.NoException());
 	}
 
+	[Fact]
+	public void ARivalHittingAnObjectWithNoParentKeepsItsSpeed()
+	{
+		Play.LoadRace(2);
+		Play.Wait(6);
+		Move("10").speed = 50;
+		Play.Wait(1 / 60f);
+		float speed = Move("10").speed;
+		Play.Run("send 10/Bike OnCollisionEnter Track");
+		Assert.Equal(speed, Move("10").speed);
+		Assert.Equal(RigidbodyConstraints.None, Frozen("10/Bike"));
+		Assert.True(Play.NoException());
+	}
+
 	[Theory]
 	[InlineData(60, 35)]
 	[InlineData(28, 5)]

@@ -318,15 +318,29 @@ public class RaceTests
 		Assert.Equal("", Play.Text("ResultTime0"));
 		Play.Run("send FinishLine OnTriggerEnter 10/Bike");
 		Timer clock = Play.Get<Timer>("GameManager");
-		Assert.Equal(clock.minutes + "." + clock.seconds, Play.Text("ResultTime0"));
+		Assert.Equal(clock.minutes + "." + clock.seconds.ToString("00"), Play.Text("ResultTime0"));
 		Assert.Equal("", Play.Text("ResultTime2"));
 		// With the player ahead, the rival's time goes in the second row.
 		Play.Get<distance_between_player_position_and_waypoints>("Player").points_covered = 1000;
 		Play.Wait(1.1f);
 		Assert.Equal("1", Play.Text("currentpos"));
 		Play.Run("send FinishLine OnTriggerEnter 10/Bike");
-		Assert.Equal(clock.minutes + "." + clock.seconds, Play.Text("ResultTime1"));
+		Assert.Equal(clock.minutes + "." + clock.seconds.ToString("00"), Play.Text("ResultTime1"));
 		Assert.Equal("", Play.Text("ResultTime2"));
+		Assert.True(Play.NoException());
+	}
+
+	[Fact]
+	public void EachOfTwoRivalsFinishTimesFillsItsOwnRow()
+	{
+		Play.LoadRace(2, 0, 1);
+		Play.Wait(9);
+		Assert.Equal("3", Play.Text("currentpos"));
+		Play.Run("send FinishLine OnTriggerEnter 10/Bike", "send FinishLine OnTriggerEnter 9/Bike");
+		Timer clock = Play.Get<Timer>("GameManager");
+		string time = clock.minutes + "." + clock.seconds.ToString("00");
+		Assert.Equal(time, Play.Text("ResultTime1"));
+		Assert.Equal(time, Play.Text("ResultTime2"));
 		Assert.True(Play.NoException());
 	}
 }
