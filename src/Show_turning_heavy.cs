@@ -186,7 +186,7 @@ public class Show_turning_heavy : MonoBehaviour {
 			} else if (way_point.transform.name == "s_l") {
 				if (current_speed > sharp_turn_speed) {
 					
-					current_speed -= sharp_turn_de_acceleration *0.22f* Time.deltaTime;
+					current_speed -= sharp_turn_de_acceleration * Time.deltaTime;
 					brakeLight.intensity= Mathf.Lerp (brakeLight.intensity, 8F, 0.25F);
 					hm.ChangeSpeed(current_speed);
 				} else {
@@ -202,12 +202,12 @@ public class Show_turning_heavy : MonoBehaviour {
 					brakeLight.intensity= Mathf.Lerp (brakeLight.intensity, 8F, 0.25F);
 					hm.ChangeSpeed(current_speed);
 				} else {
-					current_speed += accelration *0.002f* Time.deltaTime;
+					current_speed += accelration *0.15f* Time.deltaTime;
 					hm.ChangeSpeed(current_speed);
 
 				}
 				movement_in_x = Mathf.Lerp (transform.localPosition.x,(-3.5f- percent_error), (1.25f) * Time.deltaTime);
-				rotation_in_z = Mathf.LerpAngle (transform.localEulerAngles.z, 330f, 4 * Time.deltaTime);
+				rotation_in_z = Mathf.LerpAngle (transform.localEulerAngles.z, 315f, 4 * Time.deltaTime);
 			} else {
 
 				if (current_speed < max_speed) {
@@ -289,9 +289,9 @@ public class Show_turning_heavy : MonoBehaviour {
 	public void set_speed_as_hit_by_other_biker(int s) {
 		int x = s;
 		x = Mathf.Abs (x);
-		// The margin test uses |s| even for a boost. A result of 5 or less becomes 5, so speed 20
-		// hit by -25 becomes 5, and speed 8 given +25 also becomes 5.
-		if (hm.speed - x > 5) {
+		// A boost always adds. A hit that would leave 5 or less sets 5, so speed 20 hit by -25
+		// becomes 5.
+		if (s > 0 || hm.speed - x > 5) {
 			hm.speed += s;
 		} else {
 			hm.speed = 5;

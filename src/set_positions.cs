@@ -93,8 +93,9 @@ public class set_positions : MonoBehaviour {
                     }
                     pos_popup.SetActive(true);
                     prev_pos = Curr_pos;
-                    // Each change schedules its own hide 5 s later, and earlier scheduled hides
-                    // still fire.
+                    // Each change schedules its own hide 5 s later, in place of an earlier
+                    // scheduled one.
+                    base.CancelInvoke("disablepopup");
                     base.Invoke("disablepopup", 5.0f);
 
                 }

@@ -106,7 +106,7 @@ public class RaceTests
 	[InlineData("l_l", 25)]
 	[InlineData("l_r", 335)]
 	[InlineData("s_l", 45)]
-	[InlineData("s_r", 330)]
+	[InlineData("s_r", 315)]
 	public void RivalBrakesAndLeansIntoEachTurnKind(string turn, float lean)
 	{
 		Play.LoadRace(1, 0, 1);
