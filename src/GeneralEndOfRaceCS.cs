@@ -534,7 +534,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 				PlayersName[1].text = "John";
 				PlayersName[2].text = "Guest";
 				PlayersName[0].text = "John";
-				PlayersName[3].text = "Guest";
+				PlayersName[3].text = "James";
 				PlayersName[4].text = "Atom";
 				
 				CountryName[2].text = "America";
@@ -767,7 +767,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 			else if(PlayerPrefs.GetInt("opponent") == 7)
 			{
 				PlayersName[1].text = "John";
-				PlayersName[3].text = "James";
+				PlayersName[3].text = "Guest";
 				PlayersName[2].text = "Kiims";
 				PlayersName[0].text = "Ammar";
 				PlayersName[4].text = "Johnson";
@@ -902,7 +902,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 			else if(PlayerPrefs.GetInt("opponent") == 4)
 			{
 				PlayersName[0].text = "Johnny";
-				PlayersName[1].text = "Guest";
+				PlayersName[1].text = "Martin";
 				PlayersName[2].text = "John";
 				PlayersName[3].text = "James";
 				PlayersName[4].text = "Guest";

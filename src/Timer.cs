@@ -61,17 +61,16 @@ public class Timer : MonoBehaviour {
 		secs.text = string.Format ("{00:00}",seconds);
 
 		// Round end applies only when the "mode" pref is 2 and the shown minute equals the "min"
-		// pref. The test stays true for every frame of that minute, so a new CompleteTour Invoke
-		// is queued on each LateUpdate until the clock leaves that minute or time stops.
-		if(PlayerPrefs.GetInt("mode") == 2 && PlayerPrefs.GetInt("min") == minutes)
+		// pref. The controls are hidden below, so one CompleteTour Invoke is queued, and another
+		// only if something shows the controls again within that minute.
+		if(PlayerPrefs.GetInt("mode") == 2 && PlayerPrefs.GetInt("min") == minutes && ControlPanels.activeSelf)
 		{
 			// The controls and arrows are hidden at once, before the 2-second delay, so the player
 			// cannot keep driving while the results are pending.
 			ControlPanels.SetActive(false);
 			arrows.SetActive(false);
 
-			// The Invoke delay runs in scaled time. After the first CompleteTour sets timeScale to
-			// 0, no further queued calls fire until time resumes.
+			// The Invoke delay runs in scaled time.
 			Invoke ("CompleteTour", 2);
 		}
 
@@ -476,7 +475,7 @@ public class Timer : MonoBehaviour {
 				PlayersName[1].text = "John";
 				PlayersName[2].text = "Guest";
 				PlayersName[0].text = "John";
-				PlayersName[3].text = "Guest";
+				PlayersName[3].text = "James";
 				PlayersName[4].text = "Atom";
 				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";
@@ -690,7 +689,7 @@ public class Timer : MonoBehaviour {
 			else if(PlayerPrefs.GetInt("opponent") == 7)
 			{
 				PlayersName[1].text = "John";
-				PlayersName[3].text = "James";
+				PlayersName[3].text = "Guest";
 				PlayersName[2].text = "Kiims";
 				PlayersName[0].text = "Melderen";
 				PlayersName[4].text = "Johnson";
@@ -816,7 +815,7 @@ public class Timer : MonoBehaviour {
 			else if(PlayerPrefs.GetInt("opponent") == 4)
 			{
 				PlayersName[0].text = "Johnny";
-				PlayersName[1].text = "Guest";
+				PlayersName[1].text = "Martin";
 				PlayersName[2].text = "John";
 				PlayersName[3].text = "James";
 				PlayersName[4].text = "Guest";

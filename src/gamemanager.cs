@@ -964,7 +964,7 @@ public class gamemanager : MonoBehaviour {
                 PlayersName[1].text = "John";
                 PlayersName[2].text = "Guest";
                 PlayersName[0].text = "John";
-                PlayersName[3].text = "Guest";
+                PlayersName[3].text = "James";
                 PlayersName[4].text = "Atom";
 
 
@@ -1204,7 +1204,7 @@ public class gamemanager : MonoBehaviour {
             else if (PlayerPrefs.GetInt("opponent") == 7)
             {
                  PlayersName[1].text = "John";
-            PlayersName[3].text = "James";
+            PlayersName[3].text = "Guest";
             PlayersName[2].text = "Kiims";
             PlayersName[0].text = "Ammar";
             PlayersName[4].text = "Johnson";
@@ -1345,7 +1345,7 @@ public class gamemanager : MonoBehaviour {
             {
             
                  PlayersName[0].text = "Johnny";
-            PlayersName[1].text = "Guest";
+            PlayersName[1].text = "Martin";
             PlayersName[2].text = "John";
             PlayersName[3].text = "James";
             PlayersName[4].text = "Guest";

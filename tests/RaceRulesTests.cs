@@ -53,6 +53,13 @@ public class RaceRulesTests
 		Assert.Contains("ads: show unity ad", Play.Log.ToString());
 		Play.Wait(1);
 		Assert.Equal("02", Play.Text("TimerPanel/secs"));
+		// Resumed within the minute, the trial ends once more, two seconds later.
+		Play.Run("call GameManager gamemanager.Resume");
+		Play.Wait(1.5f);
+		Assert.Equal(1, Time.timeScale);
+		Play.Wait(1);
+		Assert.Equal(0, Time.timeScale);
+		Assert.Equal(2, System.Text.RegularExpressions.Regex.Matches(Play.Log.ToString(), "ads: show unity ad").Count);
 		Assert.True(Play.NoException());
 	}
 
@@ -79,9 +86,9 @@ public class RaceRulesTests
 
 	// Each pair is a place and a rival count; the screen fills that place's table for that count.
 	[Theory]
-	[InlineData("RaceFinished", 3, 2, 7, 7, 2, 5, 5, 7)]
-	[InlineData("Pause", 7, 7, 5, 7)]
-	[InlineData("CompleteTour", 7, 7, 2, 5, 2, 6, 2, 7, 3, 4, 3, 5, 3, 6, 4, 6, 5, 7)]
+	[InlineData("RaceFinished", 3, 2, 7, 7, 2, 5, 5, 7, 3, 4, 4, 7, 5, 4)]
+	[InlineData("Pause", 7, 7, 5, 7, 4, 7)]
+	[InlineData("CompleteTour", 7, 7, 2, 5, 2, 6, 2, 7, 3, 4, 3, 5, 3, 6, 4, 6, 5, 7, 4, 7, 5, 4)]
 	public void StandingsPutTheGuestOnThePlayersRowAndLeaveNoRiderBlank(string screen, params int[] placesAndRivals)
 	{
 		for (int i = 0; i < placesAndRivals.Length; i += 2)
@@ -95,9 +102,9 @@ public class RaceRulesTests
 			else
 				Play.Run("call GameManager " + (screen == "Pause" ? "gamemanager" : "Timer") + "." + screen);
 			string prefix = screen == "Pause" ? "Pause" : "Result";
-			Assert.Equal("Guest", Play.Text(prefix + "Name" + (place - 1)));
 			for (int row = 0; row <= rivals; row++)
 			{
+				Assert.Equal(row == place - 1, Play.Text(prefix + "Name" + row) == "Guest");
 				Assert.NotEqual("", Play.Text(prefix + "Name" + row));
 				Assert.NotEqual("", Play.Text(prefix + "Country" + row));
 			}
