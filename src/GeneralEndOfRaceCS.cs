@@ -102,9 +102,9 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 		if(positionFinished == 1)
 		{
 			print("End Of Race With Position 1st");
-			// Time shown as minutes, a dot, then seconds, with no zero padding. For example, 3
-			// minutes 7 seconds shows as "3.7" and 3 minutes 17 seconds as "3.17".
-			Timer[0].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString();
+			// Time shown as minutes, a dot, then seconds padded to two digits. For example, 3
+			// minutes 7 seconds shows as "3.07" and 3 minutes 17 seconds as "3.17".
+			Timer[0].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString("00");
 			// Win reward. A missing "cash" key reads as 0, so a first win from nothing stores 500,
 			// and 1200 becomes 1700. The reward is added on every call, so calling this twice for
 			// one race pays twice.
@@ -287,11 +287,9 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 				CountryName[8].text = "Belgium";
 				CountryName[10].text = "Belgium";
 			}
-			// Same PlayerPrefs check as in canvasenable: the 1st-place marker is switched on only
-			// when "asad" is not 1.
+			positionPoint[0].SetActive(true);
 			if(PlayerPrefs.GetInt("asad")!=1)
 			{
-				positionPoint[0].SetActive(true);
 				print("CompleteAd");
 			}
 			
@@ -306,7 +304,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 			positionPoint[1].SetActive(true);
 			// Same minutes.seconds format as for 1st place, written into row 1, the row for 2nd
 			// place.
-			Timer[1].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString();
+			Timer[1].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString("00");
 			completePanels.SetActive(true);
 			ControlPanels.SetActive(false);
 			// The opponent branches follow the same pattern as in 1st place. For each opponent
@@ -496,7 +494,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 		if(positionFinished == 3)
 		{
 			positionPoint[2].SetActive(true);
-			Timer[2].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString();
+			Timer[2].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString("00");
 			completePanels.SetActive(true);
 			ControlPanels.SetActive(false);
 			if(PlayerPrefs.GetInt("opponent") == 1)
@@ -588,9 +586,9 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 				PlayersName[6].text = "Ammar";
 				PlayersName[7].text = "Tayyab";
 				
-				CountryName[3].text = "America";
+				CountryName[2].text = "America";
 				CountryName[1].text = "Rusia";
-				CountryName[2].text = "Japan";		
+				CountryName[3].text = "Japan";		
 				CountryName[0].text = "England";		
 				CountryName[4].text = "Mexico";		
 				CountryName[5].text = "Panama";		
@@ -609,9 +607,9 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 				PlayersName[7].text = "Ghazab";
 				PlayersName[8].text = "Ammar";
 				
-				CountryName[3].text = "America";
+				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";
-				CountryName[2].text = "China";
+				CountryName[3].text = "China";
 				CountryName[0].text = "Japan";		
 				CountryName[4].text = "Korea";		
 				CountryName[5].text = "Spain";		
@@ -632,9 +630,9 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 				PlayersName[8].text = "janee";
 				PlayersName[9].text = "Meena";
 				
-				CountryName[3].text = "America";
+				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";
-				CountryName[2].text = "China";		
+				CountryName[3].text = "China";		
 				CountryName[0].text = "England";		
 				CountryName[4].text = "Korea";		
 				CountryName[5].text = "India";		
@@ -657,9 +655,9 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 				PlayersName[9].text = "Teena";
 				PlayersName[10].text = "Player2";
 				
-				CountryName[3].text = "America";
+				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";		
-				CountryName[2].text = "Japan";		
+				CountryName[3].text = "Japan";		
 				CountryName[0].text = "India";		
 				CountryName[4].text = "Korea";		
 				CountryName[5].text = "France";		
@@ -681,7 +679,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 		if(positionFinished == 4)
 		{
 			positionPoint[3].SetActive(true);
-			Timer[3].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString();
+			Timer[3].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString("00");
 			completePanels.SetActive(true);			
 			ControlPanels.SetActive(false);
 			if(PlayerPrefs.GetInt("opponent") == 1)
@@ -866,7 +864,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 		if(positionFinished == 5)
 		{
 			positionPoint[4].SetActive(true);
-			Timer[4].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString();
+			Timer[4].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString("00");
 			completePanels.SetActive(true);
 			ControlPanels.SetActive(false);
 			if(PlayerPrefs.GetInt("opponent") == 1)
@@ -1049,7 +1047,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 		// Both happen in the same frame, so the order makes no visible difference.
 		if(positionFinished == 6)
 		{
-			Timer[5].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString();
+			Timer[5].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString("00");
 			positionPoint[5].SetActive(true);
 			completePanels.SetActive(true);		
 			ControlPanels.SetActive(false);
@@ -1233,7 +1231,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 		// further below.
 		if(positionFinished == 7)
 		{
-			Timer[6].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString();
+			Timer[6].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString("00");
 			completePanels.SetActive(true);		
 			ControlPanels.SetActive(false);
 			if(PlayerPrefs.GetInt("opponent") == 1)
@@ -1422,7 +1420,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 		{
 			completePanels.SetActive(true);		
 			ControlPanels.SetActive(false);
-			Timer[7].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString();
+			Timer[7].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString("00");
 			if(PlayerPrefs.GetInt("opponent") == 1)
 			{
 				
@@ -1606,7 +1604,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 		if(positionFinished == 9)
 		{
 			positionPoint[8].SetActive(true);
-			Timer[8].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString();
+			Timer[8].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString("00");
 			completePanels.SetActive(true);		
 			ControlPanels.SetActive(false);
 			if(PlayerPrefs.GetInt("opponent") == 1)
@@ -1789,7 +1787,7 @@ public class GeneralEndOfRaceCS : MonoBehaviour {
 		if(positionFinished == 10)
 		{
 			positionPoint[9].SetActive(true);
-			Timer[9].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString();
+			Timer[9].text = myTime.minutes.ToString()+"."+myTime.seconds.ToString("00");
 			completePanels.SetActive(true);
 			ControlPanels.SetActive(false);
 			if(PlayerPrefs.GetInt("opponent") == 1)

@@ -88,8 +88,7 @@ public class Timer : MonoBehaviour {
 		// The panel is activated before its texts are written. All writes happen in this same
 		// call, so the panel is filled before it is drawn.
 		completePanels.SetActive(true);
-		// Position "1" is the only branch whose positionPoint marker depends on the "evravex"
-		// pref. Every other branch that sets a marker does so unconditionally.
+		// Every branch that sets a positionPoint marker does so unconditionally.
 		if(game.currentpos.text == "1")
 		{
 
@@ -255,12 +254,9 @@ public class Timer : MonoBehaviour {
 				CountryName[8].text = "Belgium";
 				CountryName[10].text = "Belgium";
 			}
-			// positionPoint[0] is shown only when "evravex" is not 1. When it is 1, no position
-			// marker is activated for first place.
+			positionPoint[0].SetActive (true);
 			if(PlayerPrefs.GetInt("evravex") != 1)
 			{
-				positionPoint[0].SetActive (true);
-
 				print ("PauseAds");
 			}
 		}
@@ -525,9 +521,9 @@ public class Timer : MonoBehaviour {
 				PlayersName[5].text = "Evravex";
 				PlayersName[6].text = "Melderen";
 				PlayersName[7].text = "Evsanor";
-				CountryName[3].text = "America";
+				CountryName[2].text = "America";
 				CountryName[1].text = "Rusia";
-				CountryName[2].text = "Japan";
+				CountryName[3].text = "Japan";
 				CountryName[0].text = "England";
 				CountryName[4].text = "Mexico";
 				CountryName[5].text = "Panama";
@@ -545,9 +541,9 @@ public class Timer : MonoBehaviour {
 				PlayersName[6].text = "Kings";
 				PlayersName[7].text = "Ghazab";
 				PlayersName[8].text = "Melderen";
-				CountryName[3].text = "America";
+				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";
-				CountryName[2].text = "China";
+				CountryName[3].text = "China";
 				CountryName[0].text = "Japan";
 				CountryName[4].text = "Korea";
 				CountryName[5].text = "Spain";
@@ -567,9 +563,9 @@ public class Timer : MonoBehaviour {
 				PlayersName[7].text = "Garvin";
 				PlayersName[8].text = "janee";
 				PlayersName[9].text = "Meena";
-				CountryName[3].text = "America";
+				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";
-				CountryName[2].text = "China";
+				CountryName[3].text = "China";
 				CountryName[0].text = "England";
 				CountryName[4].text = "Korea";
 				CountryName[5].text = "India";
@@ -591,9 +587,9 @@ public class Timer : MonoBehaviour {
 				PlayersName[8].text = "Jinny";
 				PlayersName[9].text = "Teena";
 				PlayersName[10].text = "Player2";
-				CountryName[3].text = "America";
+				CountryName[2].text = "America";
 				CountryName[1].text = "Pakistan";
-				CountryName[2].text = "Japan";
+				CountryName[3].text = "Japan";
 				CountryName[0].text = "India";
 				CountryName[4].text = "Korea";
 				CountryName[5].text = "France";

@@ -499,9 +499,8 @@ public class gamemanager : MonoBehaviour {
     /// <summary>
     /// Pause screen. It branches on currentpos.text, which Update copies from the "position" pref,
     /// and then on the opponent count. Index 0 of PlayersName/CountryName is first place, and
-    /// "Guest" is placed at index position-1. For position p, positionPoint[p-1] is shown; for
-    /// position 1 this happens only when "evravex" is not 1. A combination with no branch leaves
-    /// the labels from the previous pause in place.
+    /// "Guest" is placed at index position-1. For position p, positionPoint[p-1] is shown. A
+    /// combination with no branch leaves the labels from the previous pause in place.
     /// </summary>
     public void Pause() {
         PausePanel.SetActive(true);
@@ -707,11 +706,9 @@ public class gamemanager : MonoBehaviour {
                 CountryName[10].text = "Belgium";
 
             }
-           // The first-place marker is tied to the same pref check that gates the ad below.
+           positionPoint[0].SetActive(true);
            if (PlayerPrefs.GetInt("evravex") != 1)
         {
-            
-            positionPoint[0].SetActive(true);
           print("PauseAds");
         
         }
@@ -1020,9 +1017,9 @@ public class gamemanager : MonoBehaviour {
             PlayersName[6].text = "Ammar";
             PlayersName[7].text = "Tayyab";
 
-                CountryName[3].text = "America";
+                CountryName[2].text = "America";
                 CountryName[1].text = "Rusia";
-                CountryName[2].text = "Japan";
+                CountryName[3].text = "Japan";
                 CountryName[0].text = "England";
                 CountryName[4].text = "Mexico";
                 CountryName[5].text = "Panama";
@@ -1041,9 +1038,9 @@ public class gamemanager : MonoBehaviour {
             PlayersName[7].text = "Ghazab";
             PlayersName[8].text = "Ammar";
 
-                CountryName[3].text = "America";
+                CountryName[2].text = "America";
                 CountryName[1].text = "Pakistan";
-                CountryName[2].text = "China";
+                CountryName[3].text = "China";
                 CountryName[0].text = "Japan";
                 CountryName[4].text = "Korea";
                 CountryName[5].text = "Spain";
@@ -1065,9 +1062,9 @@ public class gamemanager : MonoBehaviour {
             PlayersName[8].text = "janee";
             PlayersName[9].text = "Meena";
 
-                CountryName[3].text = "America";
+                CountryName[2].text = "America";
                 CountryName[1].text = "Pakistan";
-                CountryName[2].text = "China";
+                CountryName[3].text = "China";
                 CountryName[0].text = "England";
                 CountryName[4].text = "Korea";
                 CountryName[5].text = "India";
@@ -1092,9 +1089,9 @@ public class gamemanager : MonoBehaviour {
             PlayersName[10].text = "Player2";
 
 
-                CountryName[3].text = "America";
+                CountryName[2].text = "America";
                 CountryName[1].text = "Pakistan";
-                CountryName[2].text = "Japan";
+                CountryName[3].text = "Japan";
                 CountryName[0].text = "India";
                 CountryName[4].text = "Korea";
                 CountryName[5].text = "France";

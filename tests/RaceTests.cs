@@ -261,7 +261,7 @@ public class RaceTests
 		Assert.Equal(0, PlayerPrefs.GetInt("cash"));
 		Play.Run("send Player OnTriggerEnter FinishLine");
 		Timer clock = Play.Get<Timer>("GameManager");
-		string time = clock.minutes + "." + clock.seconds;
+		string time = clock.minutes + "." + clock.seconds.ToString("00");
 		Play.Wait(0.1f);
 		Assert.Equal("2", Play.Text("currentlap"));
 		Assert.False(Play.Active("ControlPanels"));
