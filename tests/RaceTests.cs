@@ -5,10 +5,16 @@ using Xunit;
 
 public class RaceTests
 {
-	// The race as the menu and garage leave it: mode, rivals, laps, minutes and a bought boost.
+	// The track's waypoint at that index.
 	static Transform Waypoint(int index)
 	{
 		return Play.Find("Track").transform.GetChild(index);
+	}
+
+	// A finish time as the results show it: minutes, a dot, then two-digit seconds.
+	static string FinishTime(Timer clock)
+	{
+		return clock.minutes + "." + clock.seconds.ToString("00");
 	}
 
 	static float AngleTo(float from, float to)
@@ -261,7 +267,7 @@ public class RaceTests
 		Assert.Equal(0, PlayerPrefs.GetInt("cash"));
 		Play.Run("send Player OnTriggerEnter FinishLine");
 		Timer clock = Play.Get<Timer>("GameManager");
-		string time = clock.minutes + "." + clock.seconds.ToString("00");
+		string time = FinishTime(clock);
 		Play.Wait(0.1f);
 		Assert.Equal("2", Play.Text("currentlap"));
 		Assert.False(Play.Active("ControlPanels"));
@@ -318,14 +324,14 @@ public class RaceTests
 		Assert.Equal("", Play.Text("ResultTime0"));
 		Play.Run("send FinishLine OnTriggerEnter 10/Bike");
 		Timer clock = Play.Get<Timer>("GameManager");
-		Assert.Equal(clock.minutes + "." + clock.seconds.ToString("00"), Play.Text("ResultTime0"));
+		Assert.Equal(FinishTime(clock), Play.Text("ResultTime0"));
 		Assert.Equal("", Play.Text("ResultTime2"));
 		// With the player ahead, the rival's time goes in the second row.
 		Play.Get<distance_between_player_position_and_waypoints>("Player").points_covered = 1000;
 		Play.Wait(1.1f);
 		Assert.Equal("1", Play.Text("currentpos"));
 		Play.Run("send FinishLine OnTriggerEnter 10/Bike");
-		Assert.Equal(clock.minutes + "." + clock.seconds.ToString("00"), Play.Text("ResultTime1"));
+		Assert.Equal(FinishTime(clock), Play.Text("ResultTime1"));
 		Assert.Equal("", Play.Text("ResultTime2"));
 		Assert.True(Play.NoException());
 	}
@@ -338,7 +344,7 @@ public class RaceTests
 		Assert.Equal("3", Play.Text("currentpos"));
 		Play.Run("send FinishLine OnTriggerEnter 10/Bike", "send FinishLine OnTriggerEnter 9/Bike");
 		Timer clock = Play.Get<Timer>("GameManager");
-		string time = clock.minutes + "." + clock.seconds.ToString("00");
+		string time = FinishTime(clock);
 		Assert.Equal(time, Play.Text("ResultTime1"));
 		Assert.Equal(time, Play.Text("ResultTime2"));
 		Assert.True(Play.NoException());
