@@ -119,7 +119,7 @@ public class mainmenuholder : MonoBehaviour {
 			musicVolume = 0.3f;
 			// Music uses ten steps of 0.1, so 0.3 becomes 3 lit dots.
 			musicVolume = musicVolume*10;
-			PlayerPrefs.SetFloat("Music",(float)musicVolume/10);
+			PlayerPrefs.SetFloat("Music",musicVolume/10);
 			int k = (int)musicVolume;
 			
 			for(int i=0;i<k;i++)
@@ -133,7 +133,7 @@ public class mainmenuholder : MonoBehaviour {
 			// Sound uses steps of 1/30, so 0.1 becomes 3 lit dots and the top step of 10 means a
 			// volume of about 0.33.
 			soundVolume = soundVolume*30;
-			PlayerPrefs.SetFloat("Sound",(float)soundVolume/30);
+			PlayerPrefs.SetFloat("Sound",soundVolume/30);
 			k = (int)soundVolume;
 			
 			for(int i=0;i<k;i++)
@@ -551,8 +551,8 @@ public class mainmenuholder : MonoBehaviour {
 		if(soundVolume>0)
 		{
 			soundVolume=soundVolume-1;
-			PlayerPrefs.SetFloat("Sound",(float)soundVolume/30);
-			sound_OBJ.GetComponent<AudioSource>().volume = (float)soundVolume/30;
+			PlayerPrefs.SetFloat("Sound",soundVolume/30);
+			sound_OBJ.GetComponent<AudioSource>().volume = soundVolume/30;
 			
 			for(int i=0;i<soundVolume;i++)
 			{
@@ -573,8 +573,8 @@ public class mainmenuholder : MonoBehaviour {
 		if(soundVolume<10)
 		{
 			soundVolume=soundVolume+1;
-			sound_OBJ.GetComponent<AudioSource>().volume = (float)soundVolume/30;
-			PlayerPrefs.SetFloat("Sound",(float)soundVolume/30);
+			sound_OBJ.GetComponent<AudioSource>().volume = soundVolume/30;
+			PlayerPrefs.SetFloat("Sound",soundVolume/30);
 			for(int i=0;i<soundVolume;i++)
 			{
 				soundDots[i].enabled = true;
@@ -589,8 +589,8 @@ public class mainmenuholder : MonoBehaviour {
 		if(musicVolume<10)
 		{
 			musicVolume=musicVolume+1;
-			music_obj.GetComponent<AudioSource>().volume = (float)musicVolume/10;
-			PlayerPrefs.SetFloat("Music",(float)musicVolume/10);
+			music_obj.GetComponent<AudioSource>().volume = musicVolume/10;
+			PlayerPrefs.SetFloat("Music",musicVolume/10);
 			for(int i=0;i<musicVolume;i++)
 			{
 				musicDots[i].enabled = true;
@@ -606,8 +606,8 @@ public class mainmenuholder : MonoBehaviour {
 		if(musicVolume>0)
 		{
 			musicVolume=musicVolume-1;
-			PlayerPrefs.SetFloat("Music",(float)musicVolume/10);
-			music_obj.GetComponent<AudioSource>().volume = (float)musicVolume/10;
+			PlayerPrefs.SetFloat("Music",musicVolume/10);
+			music_obj.GetComponent<AudioSource>().volume = musicVolume/10;
 			for(int i=0;i<musicVolume;i++)
 			{
 				musicDots[i].enabled = true;
