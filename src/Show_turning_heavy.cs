@@ -287,8 +287,7 @@ public class Show_turning_heavy : MonoBehaviour {
 	}
 
 	public void set_speed_as_hit_by_other_biker(int s) {
-		int x = s;
-		x = Mathf.Abs (x);
+		int x = Mathf.Abs (s);
 		// A boost always adds. A hit that would leave 5 or less sets 5, so speed 20 hit by -25
 		// becomes 5.
 		if (s > 0 || hm.speed - x > 5) {
