@@ -19,7 +19,7 @@ public class position_determiner : MonoBehaviour
     void Start()
     {
         // One slot per rider: every opponent plus the player.
-        pos = new GameObject[base.gameObject.GetComponent<how_many_enemies>().enemy_count +1];//intializing it to total number of positions
+        pos = new GameObject[gameObject.GetComponent<how_many_enemies>().enemy_count +1];//intializing it to total number of positions
         dic = new Dictionary<GameObject, int>();
         for (int i = 0; i < opponents.Length; i++)
         {
@@ -104,6 +104,6 @@ public class position_determiner : MonoBehaviour
 
         // Invoke takes the method name as a string, so renaming the method breaks this call
         // without a compile error.
-        base.Invoke("set_positionssssss", 0.5f);
+        Invoke("set_positionssssss", 0.5f);
     }
 }

@@ -44,7 +44,7 @@ public class set_positions : MonoBehaviour {
         
         // Rescheduled before the ranking, so the 1 s loop keeps running even if the code below
         // throws.
-        base.Invoke("set_positions_func", 1.0f);
+        Invoke("set_positions_func", 1.0f);
         for (int j=0; j < all_bikes.Length; j++ )
         {
 
@@ -95,8 +95,8 @@ public class set_positions : MonoBehaviour {
                     prev_pos = Curr_pos;
                     // Each change schedules its own hide 5 s later, in place of an earlier
                     // scheduled one.
-                    base.CancelInvoke("disablepopup");
-                    base.Invoke("disablepopup", 5.0f);
+                    CancelInvoke("disablepopup");
+                    Invoke("disablepopup", 5.0f);
 
                 }
 

@@ -13,9 +13,9 @@ public class set_positions_at_start : MonoBehaviour {
     // Use this for initialization
     void Start () {
         position = 1;
-        base.Invoke("init_position_Arrays", 0.25f);//this init methods is must be only called once, calling it again and again will lead to access arrays out of bounds
+        Invoke("init_position_Arrays", 0.25f);//this init methods is must be only called once, calling it again and again will lead to access arrays out of bounds
         // Runs after the 0.25 s array setup, because the appends need those arrays already sized.
-        base.Invoke("set_positions", 1.0f);
+        Invoke("set_positions", 1.0f);
         if(PlayerPrefs.GetInt("Knock_out",0) == 1)
         {
             current_race_pallet.SetActive(true);//Shows the current race number , since ui showing arrows are below this false represents eliminated bikers

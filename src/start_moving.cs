@@ -19,7 +19,7 @@ public class start_moving : MonoBehaviour {
         {
             opponents_bikes[i].gameObject.GetComponent<Show_turning_heavy>().enabled = true;
         }
-        base.Invoke("call_func_to_set_positions", 1.0f);
+        Invoke("call_func_to_set_positions", 1.0f);
     }
 
     void call_func_to_set_positions()
