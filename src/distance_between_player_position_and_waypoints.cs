@@ -109,26 +109,26 @@ public class distance_between_player_position_and_waypoints : MonoBehaviour
 
     public int get_waypoint()
     {
-        return this.current;
+        return current;
     }
 
-    public UnityEngine.Vector3 get_position()
+    public Vector3 get_position()
     {
-        return this.waypoint_parent.transform.GetChild(this.current).position;
+        return waypoint_parent.transform.GetChild(current).position;
     }
 
-    public UnityEngine.Vector3 get_rotation()
+    public Vector3 get_rotation()
     {
-        return this.waypoint_parent.transform.GetChild(this.current).localEulerAngles;
+        return waypoint_parent.transform.GetChild(current).localEulerAngles;
     }
 
     public bool direction()
     {
-        return this.right_direcion;
+        return right_direcion;
     }
 
     public int get_points_covered()
     {
-        return this.points_covered;
+        return points_covered;
     }
 }
