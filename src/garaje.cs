@@ -133,9 +133,9 @@ public class garaje : MonoBehaviour
 	print ("seleted bike number is" + i);
 		selectiondots [i].SetActive (true);
 
-		for (int int1=0; int1<=4; int1++) 
+		for (int j=0; j<=4; j++) 
 		{
-			if(int1==this.i)
+			if(j==this.i)
 			{
 				selectiondots[i].SetActive(true);
 				
@@ -143,9 +143,9 @@ public class garaje : MonoBehaviour
 			}
 			else
 			{
-				selectiondots[int1].SetActive(false);
+				selectiondots[j].SetActive(false);
 				
-				targets[int1].SetActive(false);
+				targets[j].SetActive(false);
 			}
 		}
 	}
@@ -162,9 +162,9 @@ public class garaje : MonoBehaviour
 		print ("seleted bike number is" + i);
 		selectiondots [i].SetActive (true);
 
-		for (int int1=0; int1<=4; int1++) 
+		for (int j=0; j<=4; j++) 
 		{
-			if(int1==this.i)
+			if(j==this.i)
 			{
 				selectiondots[i].SetActive(true);
 				
@@ -172,9 +172,9 @@ public class garaje : MonoBehaviour
 			}
 			else
 			{
-				selectiondots[int1].SetActive(false);
+				selectiondots[j].SetActive(false);
 				
-				targets[int1].SetActive(false);
+				targets[j].SetActive(false);
 			}
 		}
 	}
