@@ -1,4 +1,4 @@
-// Scene 1, the garage (jobs 9 to 13): garaje's browsing, buying, store panel and exits, and the
+// Scene 1, the garage: garaje's browsing, buying, store panel and exits, and the
 // in-app purchases of InappPurchases, driven through the calls the garage's buttons make.
 using OnePF;
 using UnityEngine;

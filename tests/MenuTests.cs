@@ -34,7 +34,7 @@ public class MenuTests
 		Play.Wait(1f / 60);
 	}
 
-	// mainmenuholder: loading, main menu, ads, frame rate (job 1)
+	// mainmenuholder: loading, main menu, ads, frame rate
 
 	[Fact]
 	public void LoadingScreenGivesWayToTheMainMenuAfterFourSeconds()
@@ -68,7 +68,7 @@ public class MenuTests
 		Assert.True(Play.NoException());
 	}
 
-	// mainmenuholder: settings (job 2)
+	// mainmenuholder: settings
 
 	[Fact]
 	public void SettingsStartAtThreeDotsAndStepOneDotWithinZeroToTen()
@@ -129,7 +129,7 @@ public class MenuTests
 		Assert.True(Play.NoException());
 	}
 
-	// mainmenuholder: quit (job 3)
+	// mainmenuholder: quit
 
 	[Fact]
 	public void BackKeyOpensQuitPanelOnlyFromTheMainMenuAndNoReturnsYesQuits()
@@ -159,7 +159,7 @@ public class MenuTests
 		Assert.True(Play.NoException());
 	}
 
-	// mainmenuholder: mode selection (job 4)
+	// mainmenuholder: mode selection
 
 	[Fact]
 	public void PlayOpensModesAtOneAndPlusMinusHideAtTheLimits()
@@ -265,7 +265,7 @@ public class MenuTests
 		Assert.True(Play.NoException());
 	}
 
-	// mainmenuholder: links (job 5)
+	// mainmenuholder: links
 
 	[Fact]
 	public void LinkButtonsOpenTheirStorePages()
@@ -280,7 +280,7 @@ public class MenuTests
 		Assert.True(Play.NoException());
 	}
 
-	// ToGameMode (job 6)
+	// ToGameMode
 
 	[Fact]
 	public void OnceOpensTheGameModesDirectlyOnlyOnceAndSoundsPlay()
@@ -308,7 +308,7 @@ public class MenuTests
 		Assert.True(Play.NoException());
 	}
 
-	// Show_turning_heavy, hoMove, fadingCS, fadin on the menu (job 7)
+	// Show_turning_heavy, hoMove, fadingCS, fadin on the menu
 
 	[Fact]
 	public void ShowBikeRidesItsPathAndFadesTheScreenAtWaypointHundred()
@@ -332,7 +332,7 @@ public class MenuTests
 		Assert.True(Play.NoException());
 	}
 
-	// adInitialize (job 8)
+	// adInitialize
 
 	[Fact]
 	public void AdNetworksInitOnceWhileEveryLoadResetsTimeScale()

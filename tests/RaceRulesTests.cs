@@ -1,4 +1,4 @@
-// Jobs 21-25: time trial, pause screen, bike collisions, results rows and knockout bookkeeping.
+// Time trial, pause screen, bike collisions, results rows and knockout bookkeeping.
 using System.Linq;
 using UnityEngine;
 using UnityEngine.SceneManagement;
